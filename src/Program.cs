@@ -19,7 +19,7 @@ class Program
             {
                 // The connection string is read here only, so the same value is used both for the
                 // context and for server version detection below.
-                var connectionString = "server=localhost;port=3306;database=labsystem;uid=root;pwd=<password>;";
+                var connectionString = "server=localhost;port=3306;database=labsystem;uid=root;pwd=YOUR_PASSWORD;";
                 // AutoDetect opens a connection while the service starts, so startup fails if
                 // MySQL is unreachable.
                 services.AddDbContext<dataBaseClase>(option =>

@@ -1,7 +1,3 @@
-using laboratorieService.context;
-using laboratorieService.model;
-using laboratorieService.functions;
-using laboratorieService.NomModel;
 using Microsoft.EntityFrameworkCore;
 using System.Net.WebSockets;
 using System.Runtime.Versioning;

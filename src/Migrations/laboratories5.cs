@@ -1,5 +1,6 @@
 using System;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -8,6 +9,243 @@ namespace laboratorieService.Migrations
 {
     public partial class laboratories5 : Migration
     {
+        /// <summary>
+        /// Creates the ten catalog and staff tables that Down drops, with the columns that
+        /// BuildTargetModel records for them.
+        /// </summary>
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.CreateTable(
+                name: "Lab_Cities",
+                columns: table => new
+                {
+                    city_id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    city_state_id = table.Column<int>(type: "int", nullable: false),
+                    city_name = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    city_short = table.Column<string>(type: "varchar(3)", maxLength: 3, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    city_dt = table.Column<DateTime>(type: "datetime(6)", nullable: false),
+                    city_ui = table.Column<int>(type: "int", nullable: true),
+                    city_st = table.Column<bool>(type: "tinyint(1)", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Lab_Cities", x => x.city_id);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "Lab_Colonies",
+                columns: table => new
+                {
+                    colony_id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    colony_city_id = table.Column<int>(type: "int", nullable: false),
+                    colony_name = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    colony_short = table.Column<string>(type: "varchar(3)", maxLength: 3, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    colony_dt = table.Column<DateTime>(type: "datetime(6)", nullable: false),
+                    colony_ui = table.Column<int>(type: "int", nullable: true),
+                    colony_st = table.Column<bool>(type: "tinyint(1)", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Lab_Colonies", x => x.colony_id);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "Lab_Companies",
+                columns: table => new
+                {
+                    company_id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    company_name = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    company_short = table.Column<string>(type: "varchar(3)", maxLength: 3, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    company_street_id = table.Column<int>(type: "int", nullable: false),
+                    company_dt = table.Column<DateTime>(type: "datetime(6)", nullable: false),
+                    company_ui = table.Column<int>(type: "int", nullable: true),
+                    company_st = table.Column<bool>(type: "tinyint(1)", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Lab_Companies", x => x.company_id);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "Lab_Countries",
+                columns: table => new
+                {
+                    country_id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    country_name = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    country_short = table.Column<string>(type: "varchar(3)", maxLength: 3, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    country_dt = table.Column<DateTime>(type: "datetime(6)", nullable: false),
+                    country_ui = table.Column<int>(type: "int", nullable: true),
+                    country_st = table.Column<bool>(type: "tinyint(1)", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Lab_Countries", x => x.country_id);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "Lab_Employees",
+                columns: table => new
+                {
+                    emp_id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    emp_name = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    emp_mname = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    emp_lname = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    emp_sname = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    emp_datebo = table.Column<DateTime>(type: "datetime(6)", nullable: false),
+                    emp_curp = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    emp_nss = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    emp_pic = table.Column<byte[]>(type: "longblob", nullable: true),
+                    emp_street_id = table.Column<int>(type: "int", nullable: false),
+                    emp_noext = table.Column<string>(type: "varchar(20)", maxLength: 20, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    emp_noint = table.Column<string>(type: "varchar(20)", maxLength: 20, nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    emp_cp = table.Column<string>(type: "varchar(20)", maxLength: 20, nullable: true)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    emp_date = table.Column<DateTime>(type: "datetime(6)", nullable: false),
+                    emp_fsalary = table.Column<double>(type: "double", nullable: false),
+                    emp_salary = table.Column<double>(type: "double", nullable: false),
+                    emp_company_id = table.Column<int>(type: "int", nullable: false),
+                    emp_job_id = table.Column<int>(type: "int", nullable: false),
+                    emp_dateend = table.Column<DateTime>(type: "datetime(6)", nullable: true),
+                    emp_lsalary = table.Column<double>(type: "double", nullable: true),
+                    emp_ereason_id = table.Column<int>(type: "int", nullable: true),
+                    emp_dt = table.Column<DateTime>(type: "datetime(6)", nullable: false),
+                    emp_ui = table.Column<int>(type: "int", nullable: true),
+                    emp_st = table.Column<bool>(type: "tinyint(1)", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Lab_Employees", x => x.emp_id);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "Lab_EndReasons",
+                columns: table => new
+                {
+                    ereason_id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    ereason_name = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    ereason_short = table.Column<string>(type: "varchar(3)", maxLength: 3, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    ereason_dt = table.Column<DateTime>(type: "datetime(6)", nullable: false),
+                    ereason_ui = table.Column<int>(type: "int", nullable: true),
+                    ereason_st = table.Column<bool>(type: "tinyint(1)", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Lab_EndReasons", x => x.ereason_id);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "Lab_Jobs",
+                columns: table => new
+                {
+                    job_id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    job_name = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    joby_short = table.Column<string>(type: "varchar(3)", maxLength: 3, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    job_dt = table.Column<DateTime>(type: "datetime(6)", nullable: false),
+                    job_ui = table.Column<int>(type: "int", nullable: true),
+                    job_st = table.Column<bool>(type: "tinyint(1)", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Lab_Jobs", x => x.job_id);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "Lab_Roles",
+                columns: table => new
+                {
+                    rol_id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    rol_name = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    rol_short = table.Column<string>(type: "varchar(3)", maxLength: 3, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    rol_dt = table.Column<DateTime>(type: "datetime(6)", nullable: false),
+                    rol_ui = table.Column<int>(type: "int", nullable: true),
+                    rol_st = table.Column<bool>(type: "tinyint(1)", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Lab_Roles", x => x.rol_id);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "Lab_States",
+                columns: table => new
+                {
+                    state_id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    state_country_id = table.Column<int>(type: "int", nullable: false),
+                    state_name = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    state_short = table.Column<string>(type: "varchar(3)", maxLength: 3, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    state_dt = table.Column<DateTime>(type: "datetime(6)", nullable: false),
+                    state_ui = table.Column<int>(type: "int", nullable: true),
+                    state_st = table.Column<bool>(type: "tinyint(1)", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Lab_States", x => x.state_id);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+
+            migrationBuilder.CreateTable(
+                name: "Lab_Streets",
+                columns: table => new
+                {
+                    street_id = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("MySql:ValueGenerationStrategy", MySqlValueGenerationStrategy.IdentityColumn),
+                    street_colony_id = table.Column<int>(type: "int", nullable: false),
+                    street_name = table.Column<string>(type: "varchar(100)", maxLength: 100, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    street_short = table.Column<string>(type: "varchar(3)", maxLength: 3, nullable: false)
+                        .Annotation("MySql:CharSet", "utf8mb4"),
+                    street_dt = table.Column<DateTime>(type: "datetime(6)", nullable: false),
+                    street_ui = table.Column<int>(type: "int", nullable: true),
+                    street_st = table.Column<bool>(type: "tinyint(1)", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_Lab_Streets", x => x.street_id);
+                })
+                .Annotation("MySql:CharSet", "utf8mb4");
+        }
+
         /// <summary>
         /// Drops only the ten catalog and staff tables; Lab_Users and Lab_Views stay in the model
         /// and are not dropped here. No foreign keys are declared among these tables, so the drop
