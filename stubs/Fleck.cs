@@ -137,7 +137,7 @@ namespace Fleck
         static string? ReadRequestKey(Stream stream)
         {
             var request = new StringBuilder();
-            while (!request.ToString().EndsWith("\r\n\r\n"))
+            while (request.Length < 4 || request.ToString(request.Length - 4, 4) != "\r\n\r\n")
             {
                 int next = stream.ReadByte();
                 if (next < 0) { return null; }

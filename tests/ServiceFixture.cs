@@ -18,8 +18,6 @@ public sealed class ServiceFixture : IAsyncLifetime
         Environment.GetFolderPath(Environment.SpecialFolder.UserProfile),
         ".registry", "HKEY_CURRENT_USER", "Software", "WebSocket", "cUserFecha.value");
 
-    Task? _service;
-
     public async Task InitializeAsync()
     {
         using (var connection = new MySqlConnection("server=localhost;port=3306;uid=root;pwd=YOUR_PASSWORD;"))
@@ -31,12 +29,12 @@ public sealed class ServiceFixture : IAsyncLifetime
         }
 
         var entryPoint = typeof(Worker).Assembly.EntryPoint!;
-        _service = Task.Factory.StartNew(() => entryPoint.Invoke(null, new object[] { Array.Empty<string>() }),
+        var service = Task.Factory.StartNew(() => entryPoint.Invoke(null, new object[] { Array.Empty<string>() }),
             TaskCreationOptions.LongRunning);
 
         for (int tries = 0; ; tries++)
         {
-            if (_service.IsCompleted) { await _service; throw new InvalidOperationException("The service stopped."); }
+            if (service.IsCompleted) { await service; throw new InvalidOperationException("The service stopped."); }
             try
             {
                 using var socket = new ClientWebSocket();
