@@ -38,9 +38,8 @@ namespace laboratorieService
 			{
 				string path = jsonMessage[0]["ruta"].ToString();
 				options = optionsBuilder.Options;
-				_db = new dataBaseClase((DbContextOptions<dataBaseClase>)options);
-
-				await querysDB();
+				using (_db = new dataBaseClase((DbContextOptions<dataBaseClase>)options))
+					await querysDB();
 			}
 			catch (Exception err)
 			{
@@ -52,6 +51,10 @@ namespace laboratorieService
 			return _request;
 		}
 
+		// A name from the request stays a name in the SQL: each part of a column such as m.menu_parent is quoted
+		static string Column(string name) => "`" + name.Replace("`", "``").Replace(".", "`.`") + "`";
+		static string Param(string name) => "@`" + name.Replace("`", "``") + "`";
+
 		private async Task querysDB()
 		{
 			using var connection = _db.Database.GetDbConnection();
@@ -61,7 +64,7 @@ namespace laboratorieService
 				JArray parameters = JArray.Parse(jsonMessage[0]["parameters"].ToString());
 				List<string> cols = JsonConvert.DeserializeObject<List<string>>(jsonMessage[0]["cols"].ToString());
 				string params_items = "";
-				string @cols_items = cols.Count == 0 ? "*," : "";
+				string @cols_items = cols.Count == 0 && jsonMessage[0]["type"].ToString() == "select" ? "*," : "";
 				string limit = jsonMessage[0]["limite"].ToString();
 				string joins = jsonMessage[0]["joins"] == null ? "" : jsonMessage[0]["joins"].ToString();
 
@@ -80,7 +83,7 @@ namespace laboratorieService
 
 								if (propName != "usr_psw")
 								{
-									params_items += " and " + propName + " = @" + propName;
+									params_items += " and " + Column(propName) + " = " + Param(propName);
 								}
 							}
 						}
@@ -88,6 +91,8 @@ namespace laboratorieService
 						{
 							@cols_items += col + ",";
 						}
+						// CHECK PASSWORD IN LOGINAPP needs the stored hash, whatever cols asks for
+						if (jsonMessage[0]["ruta"].ToString() == "loginapp" && jsonMessage[0]["parameters"].ToString().Contains("usr_psw") && cols.Count > 0 && !cols.Contains("usr_psw")) { @cols_items += "usr_psw,"; }
 						// remove and
 						params_items = params_items != "" ? "WHERE " + params_items.Substring(5) : "";
 						@cols_items = @cols_items.TrimEnd(',');
@@ -123,8 +128,8 @@ namespace laboratorieService
 								string propValue = prop.Value?.ToString();
 
 								// concat params with and
-								params_items += "@" + propName + ",";
-								@cols_items += propName + ",";
+								params_items += Param(propName) + ",";
+								@cols_items += Column(propName) + ",";
 							}
 						}
 						params_items = params_items.TrimEnd(',');
@@ -165,7 +170,7 @@ namespace laboratorieService
 									var propName = prop.Name;
 									string propValue = prop.Value?.ToString();
 
-									@cols_items += propName + ",";
+									@cols_items += Column(propName) + ",";
 								}
 							}
 						}
@@ -205,7 +210,7 @@ namespace laboratorieService
 								string propValue = prop.Value?.ToString();
 
 								// concat params with and
-								@cols_items += (propName) + " = @" + (propName) + ",";
+								@cols_items += Column(propName) + " = " + Param(propName) + ",";
 							}
 						}
 
@@ -217,7 +222,7 @@ namespace laboratorieService
 								string propValue = prop.Value?.ToString();
 
 								// concat params with and
-								params_items += " and " + (propName) + " = @" + (propName);
+								params_items += " and " + Column(propName) + " = " + Param(propName);
 							}
 						}
 
@@ -272,7 +277,7 @@ namespace laboratorieService
 								var propName = prop.Name;
 								string propValue = prop.Value?.ToString();
 
-								params_items += $" and {propName} = @{propName}";
+								params_items += $" and {Column(propName)} = {Param(propName)}";
 
 								var commandParam = command.CreateParameter();
 								commandParam.ParameterName = "@" + propName;
@@ -329,6 +334,7 @@ namespace laboratorieService
 											{
 												dt2.Rows[0][col.ColumnName] = row[col.ColumnName];
 											}
+											dt2.Columns.Remove("usr_psw");
 											break;
 										}
 									}
@@ -471,20 +477,29 @@ namespace laboratorieService
 			{
 				_socket.OnOpen = () =>
 				{
-					_connections.Add(new Dictionary<string, object>() { { "socket", _socket } });
+					lock (_connections) { _connections.Add(new Dictionary<string, object>() { { "socket", _socket } }); }
 				};
 
 				_socket.OnClose = () =>
 				{
-					var remove = _connections.FirstOrDefault(items => items["socket"] == _socket);
-					if (remove != null) { _connections.Remove(remove); }
+					lock (_connections)
+					{
+						var remove = _connections.FirstOrDefault(items => items["socket"] == _socket);
+						if (remove != null) { _connections.Remove(remove); }
+					}
 				};
 
 				_socket.OnMessage = async message =>
 				{
 					string request;
 
-					JArray jsonMessage = JArray.Parse(message);
+					JArray jsonMessage;
+					try { jsonMessage = JArray.Parse(message); }
+					catch (JsonReaderException err)
+					{
+						_socket.Send(JsonConvert.SerializeObject(new[] { new { info = err.Message, ruta = "LABORATORIES SYSTEM - ERROR" } }));
+						return;
+					}
 
 					Routes route = new Routes
 					{
@@ -502,7 +517,7 @@ namespace laboratorieService
 
 		public async Task<bool> state(CancellationToken token = default(CancellationToken))
 		{
-			while (!_state && token.IsCancellationRequested)
+			while (!_state && !token.IsCancellationRequested)
 			{
 				await Task.Delay(200, token);
 			}

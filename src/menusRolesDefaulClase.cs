@@ -104,7 +104,7 @@ internal class menusRolesDefaulClase{
                 "            <input id=\"user\" class=\"form-control form-control-sm w-auto ms-2 border-start border-bottom border-3\" style=\"border:none;\">" +
                 "            </div>" +
                 "            <div class=\"d-flex flex-row align-items-center\">" +
-                "            <label for=\"user\" class=\"form-label fw-bold m-2\">PASS:</label>" +
+                "            <label for=\"pswd\" class=\"form-label fw-bold m-2\">PASS:</label>" +
                 "            <input autocomplete=\"new-password\" id=\"pswd\" type=\"password\" class=\"form-control form-control-sm w-auto ms-2 border-start border-bottom border-3\" style=\"border:none;\">" +
                 "			<button class=\"btn btn-dark bi bi-box-arrow-in-right fs-4 m-2\" id=\"loginbtn\"></button>" +
                 "			</div>" +
@@ -339,7 +339,7 @@ internal class menusRolesDefaulClase{
                 "                        </div>"+
                 "                        <div class=\"d-flex flex- align-items-center\">"+
                 "                            <label for=\"usr_pic\" class=\"form-label fw-bold m-1 col-4\">FOTO PERFIL</label>"+
-                "                            <img data-name=\"logo\" id=\"usr_pic1\" style=\"height:\"100px;\">"+
+                "                            <img data-name=\"logo\" id=\"usr_pic1\" style=\"height:100px;\">"+
                 "                            <input name=\"usr_pic\" id=\"usr_pic\" type=\"file\" class=\"d-none\">"+
                 "                        </div>"+
 				"						</form>"+
@@ -393,7 +393,7 @@ internal class menusRolesDefaulClase{
             "                        </div>"+
 			"						<div class=\"d-flex flex-wrap align-items-center\">"+
             "                            <label for=\"job_st\" class=\"form-label fw-bold m-1 col-4\">ESTATUS</label>"+
-            "                            <input checked id=\"jb_st\" name=\"job_st\" type=\"checkbox\" class=\"form-check-input m-1\">"+
+            "                            <input checked id=\"job_st\" name=\"job_st\" type=\"checkbox\" class=\"form-check-input m-1\">"+
             "                        </div>"+
 			"						</form>"+
             "                    </div>"+
@@ -556,271 +556,177 @@ internal class menusRolesDefaulClase{
 		        "				<button class=\"btn btn-dark bi bi-file-minus m-2\"></button>"+
                 "            </div>"+
                 "            <ul class=\"pagination\">"+
-                "                <li class=\"page-item\"><a class=\"page-link active\" href=\"#\" data-bs-slide-to=\"0\""+
-                "                        data-bs-target=\"#register\">PERSONAL</a></li>"+
-                "                <li class=\"page-item\"><a class=\"page-link\" href=\"#\" data-bs-slide-to=\"1\""+
-                "                        data-bs-target=\"#register\">USUARIOS</a></li>"+
-                "                <li class=\"page-item\"><a class=\"page-link\" href=\"#\" data-bs-slide-to=\"2\""+
-                "                        data-bs-target=\"#register\">ROLES</a></li>"+
-                "                <li class=\"page-item\"><a class=\"page-link\" href=\"#\" data-bs-slide-to=\"3\""+
-                "                        data-bs-target=\"#register\">PUESTOS</a></li>"+
+				"                <li class=\"page-item\"><a class=\"page-link active\" href=\"#\" data-bs-slide-to=\"0\" data-bs-target=\"#companies\">COMPAÑIAS</a></li>"+
+				"                <li class=\"page-item\"><a class=\"page-link\" href=\"#\" data-bs-slide-to=\"1\" data-bs-target=\"#companies\">SEDES</a></li>"+
                 "            </ul>"+
                 "        </div>"+
                 "    </nav>"+
-                "    <div class=\"carousel slide border rounded\" data-bs-rire=\"null\" id=\"register\">"+
-                "        <div class=\"carousel-inner h-75 overflow-auto\">"+
-                "            <div class=\"carousel-item active\">"+
-				"				<form id=\"personalform\" data-name=\"form\">"+
-                "                <div class=\"d-flex flex-wrap p-3\">"+
-                "                    <div style=\"min-width:33%;\">"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_id\" class=\"form-label fw-bold m-1 col-4\">#</label>"+
-                "                            <input data-name=\"id\" id=\"emp_id\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\" disabled>"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_name\" class=\"form-label fw-bold m-1 col-4\">*NOMBRE</label>"+
-                "                            <input id=\"emp_name\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_mname\" class=\"form-label fw-bold m-1 col-4\">SEG. NOMBRE</label>"+
-                "                            <input id=\"emp_mname\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex- align-items-center\">"+
-                "                            <label for=\"emp_lname\" class=\"form-label fw-bold m-1 col-4\">*APELLIDO</label>"+
-                "                            <input id=\"emp_lname\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_sname\" class=\"form-label fw-bold m-1 col-4\">*SEG. APELLIDO</label>"+
-                "                            <input id=\"emp_sname\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"datebo\" class=\"form-label fw-bold m-1 col-4\">*FECHA NAC.</label>"+
-                "                            <input id=\"emp_datebo\" type=\"date\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_curp\" class=\"form-label fw-bold m-1 col-4\">*CURP</label>"+
-                "                            <input id=\"emp_curp\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_nss\" class=\"form-label fw-bold m-1 col-4\">*IMSS</label>"+
-                "                            <input id=\"emp_nss\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex- align-items-center\">"+
-                "                            <label for=\"emp_pic\" class=\"form-label fw-bold m-1 col-4\">FOTO EMP.</label>"+
-                "                            <img data-name=\"logo\" id=\"emp_pic1\"></button>"+
-                "                            <input data-name=\"logo\" id=\"emp_pic\" type=\"file\" class=\"d-none\">"+
-				"							<input data-name=\"dt\" id=\"emp_dt\" type=\"text\" class=\"d-none\">"+
-				"							<input data-name=\"ui\" id=\"emp_ui\" type=\"text\" class=\"d-none\">"+
-				"							<input data-name=\"st\" id=\"emp_st\" type=\"text\" class=\"d-none\">"+
-                "                        </div>"+
-                "                    </div>"+
-                "                    <div style=\"min-width:33%;\">"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_country\" class=\"form-label fw-bold m-1 col-4\">*PAIS</label>"+
-                "                            <input data-name=\"country_name\" id=\"emp_country\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_state\" class=\"form-label fw-bold m-1 col-4\">*ESTADO</label>"+
-                "                            <input data-name=\"state_name\" id=\"emp_state\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_city\" class=\"form-label fw-bold m-1 col-4\">*MUNICIPIO</label>"+
-                "                            <input data-name=\"city_name\" id=\"emp_city\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_colony\" class=\"form-label fw-bold m-1 col-4\">*COLONIA</label>"+
-                "                            <input data-name=\"colony_name\" id=\"emp_colony\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_street_id\" class=\"form-label fw-bold m-1 col-4\">*CALLE</label>"+
-                "                            <input data-name=\"street_name\" id=\"emp_street_id\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_noext\" class=\"form-label fw-bold m-1 col-4\">*NO. EXT.</label>"+
-                "                            <input id=\"emp_noext\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_noint\" class=\"form-label fw-bold m-1 col-4\">NO. INT.</label>"+
-                "                            <input id=\"emp_noint\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_cp\" class=\"form-label fw-bold m-1 col-4\">C.P.</label>"+
-                "                            <input id=\"emp_cp\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                    </div>"+
-                "                    <div style=\"min-width:33%;\">"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_date\" class=\"form-label fw-bold m-1 col-4\">FECHA INGR.</label>"+
-                "                            <input id=\"emp_date\" type=\"date\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_fsalary\" class=\"form-label fw-bold m-1 col-4\">*PRIM. SUELDO</label>"+
-                "                            <input id=\"emp_fsalary\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_salary\" class=\"form-label fw-bold m-1 col-4\">*SUELDO</label>"+
-                "                            <input id=\"emp_salary\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_company_id\" class=\"form-label fw-bold m-1 col-4 link-primary\">*COMPAÑIA</label>"+
-                "                            <select id=\"emp_company_id\" class=\"form-select form-control-sm w-auto m-1\"></select>"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_job_id\" class=\"form-label fw-bold m-1 col-4 link-primary\">*PUESTO</label>"+
-                "                            <input id=\"emp_job_id\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_daeend\" class=\"form-label fw-bold m-1 col-4\">FECHA FIN</label>"+
-                "                            <input id=\"emp_dateend\" type=\"date\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_lsalary\" class=\"form-label fw-bold m-1 col-4\">ULT. SUELDO</label>"+
-                "                            <input id=\"emp_lsalary\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_ereason_id\" class=\"form-label fw-bold m-1 col-4 link-primary\">MOTIVO FIN</label>"+
-                "                            <select id=\"emp_ereason_id\" class=\"form-select form-control-sm w-auto m-1\"></select>"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"emp_st\" class=\"form-label fw-bold m-1 col-4\">ESTATUS</label>"+
-                "                            <div class=\"form-check form-switch\">"+
-                "                                <input id=\"emp_st\" type=\"checkbox\" class=\"form-check-input m-1\" checked>"+
-                "                            </div>"+
-                "                        </div>"+
-                "                    </div>"+
-                "                </div>"+
-				"				</form>"+
-				"				<div class=\"d-flex flex-wrap p-3 m-2\">"+
-				"					<div>"+
-				"						<img class=\"m-2 huella-reg d-none\" style=\"height:100px;\">"+
-				"						<img class=\"m-2 huella-reg-t\" style=\"height:100px;\">"+
-				"					</div>"+
-				"					<div>"+
-				"						<img class=\"m-2 huella-reg d-none\" style=\"height:100px;\">"+
-				"						<img class=\"m-2 huella-reg-t\" style=\"height:100px;\">"+
-				"					</div>"+
-				"					<div>"+
-				"						<img class=\"m-2 huella-reg d-none\" style=\"height:100px;\">"+
-				"						<img class=\"m-2 huella-reg-t\" style=\"height:100px;\">"+
-				"					</div>"+
-				"					<div>"+
-				"						<img class=\"m-2 huella-reg d-none\" style=\"height:100px;\">"+
-				"						<img class=\"m-2 huella-reg-t\" style=\"height:100px;\">"+
-				"					</div>"+
-				"					<div>"+
-				"						<img class=\"m-2 huella-reg d-none\" style=\"height:100px;\">"+
-				"						<img class=\"m-2 huella-reg-t\" style=\"height:100px;\">"+
-				"					</div>"+
-				"					<div>"+
-				"						<img class=\"m-2 huella-reg d-none\" style=\"height:100px;\">"+
-				"						<img class=\"m-2 huella-reg-t\" style=\"height:100px;\">"+
-				"					</div>"+
-				"				</div>"+
-				"				<div class=\"m-2\">"+
-				"					<table class=\"table table-striped table-hover w-100\" id=\"personaltable\">"+
-				"						<thead><tr></tr></thead>"+
-				"						<tbody></tbody>"+
-				"					</table>"+
-				"				</div>"+
-                "            </div>"+
-                "            <div class=\"carousel-item\">"+
-                "                <div class=\"d-flex flex-wrap p-3\">"+
-                "                    <div style=\"min-width:33%;\">"+
-				"						<form id=\"userform\" data-name=\"form\">"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"usr_id\" class=\"form-label fw-bold m-1 col-4\">#</label>"+
-                "                            <input name=\"usr_id\" id=\"usr_id\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\" disabled>"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"usr_emp_id\" class=\"form-label fw-bold m-1 col-4\">#EMPLEADOS</label>"+
-                "                            <select name=\"usr_emp_id\" id=\"usr_emp_id\" class=\"form-select form-control-sm w-auto m-1\"></select>"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"usr_name\" class=\"form-label fw-bold m-1 col-4\">*NOMBRE</label>"+
-                "                            <input name=\"usr_name\" id=\"usr_name\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"usr_role_id\" class=\"form-label fw-bold m-1 col-4\">*ROL</label>"+
-                "                            <select name=\"usr_role_id\" id=\"usr_role_id\" class=\"form-select form-control-sm w-auto m-1\"></select>"+
-                "                        </div>"+
-				"						 <div class=\"d-flex flex-wrap align-items-center\">"+
-                "                            <label for=\"usr_st\" class=\"form-label fw-bold m-1 col-4\">ESTATUS</label>"+
-                "                            <input type=\"checkbox\" checked name=\"usr_st\" id=\"usr_st\" class=\"form-check-input m-1\">"+
-                "                        </div>"+
-                "                        <div class=\"d-flex flex- align-items-center\">"+
-                "                            <label for=\"usr_pic\" class=\"form-label fw-bold m-1 col-4\">FOTO PERFIL</label>"+
-                "                            <img data-name=\"logo\" id=\"usr_pic1\" style=\"height:\"100px;\">"+
-                "                            <input name=\"usr_pic\" id=\"usr_pic\" type=\"file\" class=\"d-none\">"+
-                "                        </div>"+
-				"						</form>"+
-                "                    </div>"+
-				"					<div style=\"width:66%;\" class=\"table-user\">"+
-                "                        <table class=\"table table-striped table-hover w-100\" id=\"userstable\">"+
-
-				"							<thead><tr></tr></thead>"+
-				"							<tbody></tbody>"+
-                "                        </table>"+
-                "                    </div>"+
-                "                </div>"+
-				"				"+
-            "            </div>"+
-            "            <div class=\"carousel-item\">"+
-            "                <div class=\"d-flex flex-wrap p-3\">"+
-            "                    <div style=\"min-width:33%;\">"+
-			"						<form id=\"rolesform\" data-name=\"form\">"+
-			"						<div class=\"d-flex flex-wrap align-items-center\">"+
-			"							<label class=\"form-label fw-bold\" for=\"roleuser\">*ROL</label>"+
-			"							<input id=\"roleuser\" type=\"search\" class=\"form-control form-control-sm w-auto m-2\">"+
-			"							<button class=\"btn btn-dark bi bi-search m-2\" id=\"searchroles\"></button>"+
-			"						</div>"+
-            "                        <ul class=\"navbar-nav\" id=\"menusrole\">"+
-            "                        </ul>"+
-			"						</form>"+
-            "                    </div>"+
-			"					<div style=\"width:66%;\" class=\"rolestable\">"+
-			"                        <table class=\"table table-striped table-hover w-100\" id=\"rolestable\">"+
-			"							<thead><tr></tr></thead>"+
-			"							<tbody></tbody>"+
-			"                        </table>"+
-			"                    </div>"+
-            "                </div>"+
-            "            </div>"+
-            "            <div class=\"carousel-item\">"+
-            "                <div class=\"d-flex flex-wrap p-3\">"+
-			"					"+
-            "                    <div style=\"min-width:33%;\">"+
-			"						<form id=\"jobsform\" data-name=\"form\">"+
-            "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-            "                            <label for=\"job_id\" class=\"form-label fw-bold m-1 col-4\">#</label>"+
-            "                            <input id=\"job_id\" name=\"job_id\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\" disabled>"+
-            "                        </div>"+
-            "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-            "                            <label for=\"job_name\" class=\"form-label fw-bold m-1 col-4\">*PUESTO</label>"+
-            "                            <input type=\"text\" id=\"job_name\" name=\"job_name\" class=\"form-control form-control-sm w-auto m-1\">"+
-            "                        </div>"+
-            "                        <div class=\"d-flex flex-wrap align-items-center\">"+
-            "                            <label for=\"job_short\" class=\"form-label fw-bold m-1 col-4\">*ABREVIADO</label>"+
-            "                            <input id=\"job_short\" name=\"job_short\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
-            "                        </div>"+
-			"						<div class=\"d-flex flex-wrap align-items-center\">"+
-            "                            <label for=\"job_st\" class=\"form-label fw-bold m-1 col-4\">ESTATUS</label>"+
-            "                            <input checked id=\"job_st\" name=\"job_st\" type=\"checkbox\" class=\"form-check-input m-1\">"+
-            "                        </div>"+
-			"						</form>"+
-            "                    </div>"+
-			"					<div style=\"width:66%;\" class=\"puestostable\">"+
-			"	                    <table class=\"table table-striped table-hover w-100\" id=\"puestostable\">"+
-			"	                        <thead><tr></tr></thead>"+
-			"	                        <tbody></tbody>"+
-			"	                    </table>"+
-			"	                </div>"+
-            "                </div>"+
-            "                "+
-            "            </div>"+
-            "        </div>"+
-            "    </div>"+
-            "</div>"+
-            "",
+                "<div class=\"carousel slide border rounded\" data-bs-rire=\"null\" id=\"companies\">"+
+                "<div class=\"carousel-inner h-75 overflow-auto\">"+
+                "<div class=\"carousel-item active\">"+
+				"<form id=\"companyform\" data-name=\"form\" method=\"post\">"+
+                "<div class=\"d-flex flex-wrap p-3\">"+
+	"    <div style=\"min-width:33%;\">"+
+	"		        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"company_id\" class=\"form-label fw-bold m-1 col-4\">#</label>"+
+	"            <input data-name=\"id\" name=\"company_id\" id=\"company_id\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\" disabled>"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"company_name\" class=\"form-label fw-bold m-1 col-4\">*NOMBRE</label>"+
+	"            <input required name=\"company_name\" id=\"company_name\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"company_legalname\" class=\"form-label fw-bold m-1 col-4\">*NOMBRE LEGAL</label>"+
+	"            <input required name=\"company_legalname\" id=\"company_legalname\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex- align-items-center\">"+
+	"            <label for=\"company_rfc\" class=\"form-label fw-bold m-1 col-4\">*RFC</label>"+
+	"            <input required name=\"company_rfc\" id=\"company_rfc\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>    "+
+	"    </div>"+
+	"    <div style=\"min-width:33%;\">"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"company_country\" class=\"form-label fw-bold m-1 col-4\">*PAIS</label>"+
+	"            <input required data-name=\"country_name\" id=\"company_country\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"company_state\" class=\"form-label fw-bold m-1 col-4\">*ESTADO</label>"+
+	"            <input required data-name=\"state_name\" id=\"company_state\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"company_city\" class=\"form-label fw-bold m-1 col-4\">*MUNICIPIO</label>"+
+	"            <input required data-name=\"city_name\" id=\"company_city\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"company_colony\" class=\"form-label fw-bold m-1 col-4\">*COLONIA</label>"+
+	"            <input required data-name=\"colony_name\" id=\"company_colony\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"company_street_id\" class=\"form-label fw-bold m-1 col-4\">*CALLE</label>"+
+	"            <input required data-name=\"street_name\" name=\"company_street_id\" id=\"company_street_id\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"company_noext\" class=\"form-label fw-bold m-1 col-4\">*NO. EXT.</label>"+
+	"            <input required name=\"company_noext\" id=\"company_noext\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"company_noint\" class=\"form-label fw-bold m-1 col-4\">NO. INT.</label>"+
+	"            <input name=\"company_noint\" id=\"company_noint\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"company_cp\" class=\"form-label fw-bold m-1 col-4\">C.P.</label>"+
+	"            <input name=\"company_cp\" id=\"company_cp\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"		<div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"company_st\" class=\"form-label fw-bold m-1 col-4\">ESTATUS</label>"+
+	"            <input checked name=\"company_st\" id=\"company_st\" type=\"checkbox\" class=\"form-check-input m-1\">"+
+	"        </div>"+
+	"		<input name=\"company_logo\" id=\"company_logo\" data-name=\"logo\" type=\"file\" class=\"d-none\">"+
+	"		<input data-name=\"dt\" id=\"company_dt\" type=\"text\" class=\"d-none\">"+
+	"		<input data-name=\"ui\" id=\"company_ui\" type=\"text\" class=\"d-none\">"+
+	"		<input data-name=\"st\" id=\"company_st\" type=\"text\" class=\"d-none\">"+
+	"    </div>"+
+	"    </form>"+
+	"	<div class=\"d-flex flex-wrap p-3 m-2\">"+
+	"		<div>"+
+	"			<img data-name=\"logo\" id=\"company_logo1\" src=\"\" class=\"logo m-3\" style=\"height: 100px;\">"+
+	"		</div>"+
+	"		"+
+	"	"+
+	"</div>"+
+	"</div>"+
+	"		<div class=\"m-2\">"+
+	"		<table class=\"table table-striped\" id=\"companiestable\">"+
+	"			<thead><tr></tr></thead>"+
+	"			<tbody></tbody>"+
+	"		</table>"+
+	"	</div>"+
+"</div>"+
+                "<div class=\"carousel-item\">"+
+				"    <form id=\"sedeform\" data-name=\"form\">"+
+				"<div class=\"d-flex flex-wrap p-3\">"+
+	"    <div style=\"min-width:33%;\">"+
+	"		        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"sede_id\" class=\"form-label fw-bold m-1 col-4\">#</label>"+
+	"            <input data-name=\"id\" name=\"sede_id\" id=\"sede_id\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\" disabled>"+
+	"        </div>"+
+	"		<div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"sede_company_id\" class=\"form-label fw-bold m-1 col-4\">*COMPAÑIA</label>"+
+	"            <select name=\"sede_company_id\" id=\"sede_company_id\" type=\"text\" class=\"form-select form-control-sm w-auto m-1\"></select>"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"sede_name\" class=\"form-label fw-bold m-1 col-4\">*NOMBRE</label>"+
+	"            <input name=\"sede_name\" id=\"sede_name\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"sede_legalname\" class=\"form-label fw-bold m-1 col-4\">*NOMBRE LEGAL</label>"+
+	"            <input  name=\"sede_legalname\" id=\"sede_legalname\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex- align-items-center\">"+
+	"            <label for=\"sede_rfc\" class=\"form-label fw-bold m-1 col-4\">*RFC</label>"+
+	"            <input name=\"sede_rfc\" id=\"sede_rfc\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>    "+
+	"    </div>"+
+	"    <div style=\"min-width:33%;\">"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"sede_country\" class=\"form-label fw-bold m-1 col-4\">*PAIS</label>"+
+	"            <input data-name=\"country_name\" id=\"sede_country\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"sede_state\" class=\"form-label fw-bold m-1 col-4\">*ESTADO</label>"+
+	"            <input data-name=\"state_name\" id=\"sede_state\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"sede_city\" class=\"form-label fw-bold m-1 col-4\">*MUNICIPIO</label>"+
+	"            <input data-name=\"city_name\" id=\"sede_city\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"sede_colony\" class=\"form-label fw-bold m-1 col-4\">*COLONIA</label>"+
+	"            <input data-name=\"colony_name\" id=\"sede_colony\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"sede_street_id\" class=\"form-label fw-bold m-1 col-4\">*CALLE</label>"+
+	"            <input data-name=\"street_name\" name=\"sede_street_id\" id=\"sede_street_id\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"sede_noext\" class=\"form-label fw-bold m-1 col-4\">*NO. EXT.</label>"+
+	"            <input name=\"sede_noext\" id=\"sede_noext\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"sede_noint\" class=\"form-label fw-bold m-1 col-4\">NO. INT.</label>"+
+	"            <input name=\"sede_noint\" id=\"sede_noint\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"        <div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"sede_cp\" class=\"form-label fw-bold m-1 col-4\">C.P.</label>"+
+	"            <input name=\"sede_cp\" id=\"sede_cp\" type=\"text\" class=\"form-control form-control-sm w-auto m-1\">"+
+	"        </div>"+
+	"		<div class=\"d-flex flex-wrap align-items-center\">"+
+	"            <label for=\"sede_st\" class=\"form-label fw-bold m-1 col-4\">ESTATUS</label>"+
+	"            <input checked name=\"sede_st\" id=\"sede_st\" type=\"checkbox\" class=\"form-check-input m-1\">"+
+	"        </div>"+
+	"    </div>"+
+	"   	<input name=\"sede_logo\" id=\"sede_logo\" data-name=\"logo\" type=\"file\" class=\"d-none\"> "+
+	"	<input data-name=\"dt\" id=\"sede_dt\" type=\"text\" class=\"d-none\">"+
+	"	<input data-name=\"ui\" id=\"sede_ui\" type=\"text\" class=\"d-none\">"+
+	"	<input data-name=\"st\" id=\"sede_st\" type=\"text\" class=\"d-none\">"+
+	"</form>"+
+	"	<div class=\"d-flex flex-wrap p-3 m-2\">"+
+	"		<div>"+
+	"			<img data-name=\"logo\" id=\"sede_logo1\" src=\"\" class=\"logo m-3\" style=\"height: 100px;\">"+
+	"		</div>"+
+	"		"+
+	"	"+
+	"</div>"+
+	"	<div class=\"m-2\">"+
+	"		<table class=\"table table-striped\" id=\"sedetable\">"+
+	"			<thead><tr></tr></thead>"+
+	"			<tbody></tbody>"+
+	"		</table>"+
+	"	</div>"+
+"</div>"+
+                "</div>"+
+                "</div>"+
+		"</div>",
         view_title = "LABORATORIES SYSTEM - COMPAÑIAS",
         view_dt = DateTime.Now,
         view_st = true

@@ -28,7 +28,7 @@ public class JobsTests : IClassFixture<ServiceFixture>
     async Task<int> InsertRole(string name)
     {
         var rows = await _service.Rows($$"""
-            [{"ruta":"roles","type":"insert","data":"lab_roles","cols":["rol_id"],"limite":"",
+            [{"ruta":"roles","type":"insert","data":"lab_roles","cols":[],"limite":"",
               "parameters":[{"rol_name":"{{name}}","rol_short":"TST","rol_dt":"2026-12-01 08:00:00","rol_st":"1"}]}]
             """);
         return (int)rows[0]["id"]!;
@@ -108,6 +108,10 @@ public class JobsTests : IClassFixture<ServiceFixture>
         Assert.Contains($"class=\"m-2 huella-reg d-none\" src=\"data:image/png;base64,{Image("huella_reg.png")}\"", content);
         Assert.Contains($"class=\"m-2 huella-reg-t\" src=\"data:image/png;base64,{Image("huella_reg_t.png")}\"", content);
         Assert.DoesNotContain("DEMO FINALIZA", content);
+
+        content = await Screen("compañias", "compañias");
+        Assert.Contains($"id=\"company_logo1\" src=\"data:image/png;base64,{Image("business.png")}\"", content);
+        Assert.Contains($"id=\"sede_logo1\" src=\"data:image/png;base64,{Image("business.png")}\"", content);
     }
 
     // Job 4
@@ -148,7 +152,7 @@ public class JobsTests : IClassFixture<ServiceFixture>
     {
         string first = Unique("rol"), second = Unique("rol");
         await _service.Rows($$"""
-            [{"ruta":"roles","type":"insertquery","data":"lab_roles","cols":["rol_id"],"limite":"",
+            [{"ruta":"roles","type":"insertquery","data":"lab_roles","cols":[],"limite":"",
               "parameters":[{"rol_name":"{{first}}","rol_short":"UNO","rol_dt":"2026-12-01 08:00:00","rol_st":1},
                             {"rol_name":"{{second}}","rol_short":"DOS","rol_dt":"2026-12-01 08:00:00","rol_st":0}]}]
             """);
@@ -168,10 +172,14 @@ public class JobsTests : IClassFixture<ServiceFixture>
         string name = Unique("usr");
         await InsertUser(name, "secreto");
 
-        var rows = await _service.Rows($$"""
-            [{"ruta":"loginapp","type":"select","data":"lab_users","parameters":[{"usr_name":"{{name}}","usr_psw":"secreto"}],"cols":[],"limite":""}]
-            """);
-        Assert.Equal(name, (string)rows.Single()["usr_name"]!);
+        foreach (string cols in new[] { "[]", """["usr_name"]""" })
+        {
+            var row = (JObject)(await _service.Rows($$"""
+                [{"ruta":"loginapp","type":"select","data":"lab_users","parameters":[{"usr_name":"{{name}}","usr_psw":"secreto"}],"cols":{{cols}},"limite":""}]
+                """)).Single();
+            Assert.Equal(name, (string)row["usr_name"]!);
+            Assert.False(row.ContainsKey("usr_psw"));
+        }
     }
 
     [Fact]
@@ -180,10 +188,10 @@ public class JobsTests : IClassFixture<ServiceFixture>
         string name = Unique("usr");
         await InsertUser(name, "secreto");
 
-        foreach (var (user, password) in new[] { (name, "otra"), (Unique("nadie"), "secreto") })
+        foreach (var (user, password, cols) in new[] { (name, "otra", "[]"), (Unique("nadie"), "secreto", "[]"), (name, "otra", """["usr_name"]""") })
         {
             var rows = await _service.Rows($$"""
-                [{"ruta":"loginapp","type":"select","data":"lab_users","parameters":[{"usr_name":"{{user}}","usr_psw":"{{password}}"}],"cols":[],"limite":""}]
+                [{"ruta":"loginapp","type":"select","data":"lab_users","parameters":[{"usr_name":"{{user}}","usr_psw":"{{password}}"}],"cols":{{cols}},"limite":""}]
                 """);
             Assert.Empty(rows);
         }
@@ -197,7 +205,7 @@ public class JobsTests : IClassFixture<ServiceFixture>
         string renamed = Unique("rol");
 
         var rows = await _service.Rows($$"""
-            [{"ruta":"roles","type":"update","data":"lab_roles","cols":["rol_name"],"limite":"",
+            [{"ruta":"roles","type":"update","data":"lab_roles","cols":[],"limite":"",
               "parameters":[{"rol_name":"{{renamed}}","rol_short":"UPD"}],"condicion":[{"rol_id":"{{id}}"}]}]
             """);
         var row = rows.Single();
@@ -268,6 +276,10 @@ public class JobsTests : IClassFixture<ServiceFixture>
             """);
         Assert.Equal(Error, (string)answer["ruta"]!);
         Assert.Equal(new NullReferenceException().Message, (string)answer["info"]!);
+
+        answer = await _service.Send("hola");
+        Assert.Equal(Error, (string)answer["ruta"]!);
+        Assert.StartsWith("Unexpected character", (string)answer["info"]!);
     }
 
     [Fact]
