@@ -22,11 +22,9 @@ namespace laboratorieService
 	public class Routes
 	{
 		public JArray jsonMessage;
-		string _request;
 		dataBaseClase _db;
 
 		dynamic obj;
-		private DbContextOptions<dataBaseClase>? options;
 
 		DbContextOptionsBuilder<dataBaseClase> optionsBuilder = new DbContextOptionsBuilder<dataBaseClase>().UseMySql("server=localhost;port=3306;database=labsystem;uid=root;pwd=YOUR_PASSWORD;", new MySqlServerVersion(new Version(8, 0, 33)));
 
@@ -37,8 +35,7 @@ namespace laboratorieService
 			try
 			{
 				string path = jsonMessage[0]["ruta"].ToString();
-				options = optionsBuilder.Options;
-				using (_db = new dataBaseClase((DbContextOptions<dataBaseClase>)options))
+				using (_db = new dataBaseClase(optionsBuilder.Options))
 					await querysDB();
 			}
 			catch (Exception err)
@@ -46,9 +43,7 @@ namespace laboratorieService
 				obj = new[] { new { info = err.Message, ruta = "LABORATORIES SYSTEM - ERROR" } };
 			}
 
-			_request = JsonConvert.SerializeObject(obj);
-
-			return _request;
+			return JsonConvert.SerializeObject(obj);
 		}
 
 		// A name from the request stays a name in the SQL: each part of a column such as m.menu_parent is quoted
@@ -64,7 +59,7 @@ namespace laboratorieService
 				JArray parameters = JArray.Parse(jsonMessage[0]["parameters"].ToString());
 				List<string> cols = JsonConvert.DeserializeObject<List<string>>(jsonMessage[0]["cols"].ToString());
 				string params_items = "";
-				string @cols_items = cols.Count == 0 && jsonMessage[0]["type"].ToString() == "select" ? "*," : "";
+				string cols_items = cols.Count == 0 && jsonMessage[0]["type"].ToString() == "select" ? "*," : "";
 				string limit = jsonMessage[0]["limite"].ToString();
 				string joins = jsonMessage[0]["joins"] == null ? "" : jsonMessage[0]["joins"].ToString();
 
@@ -78,7 +73,6 @@ namespace laboratorieService
 							foreach (JProperty prop in obj.Properties())
 							{
 								var propName = prop.Name;
-								string propValue = prop.Value?.ToString();
 								// concat params with and
 
 								if (propName != "usr_psw")
@@ -89,15 +83,15 @@ namespace laboratorieService
 						}
 						foreach (string col in cols)
 						{
-							@cols_items += col + ",";
+							cols_items += col + ",";
 						}
 						// CHECK PASSWORD IN LOGINAPP needs the stored hash, whatever cols asks for
-						if (jsonMessage[0]["ruta"].ToString() == "loginapp" && jsonMessage[0]["parameters"].ToString().Contains("usr_psw") && cols.Count > 0 && !cols.Contains("usr_psw")) { @cols_items += "usr_psw,"; }
+						if (jsonMessage[0]["ruta"].ToString() == "loginapp" && jsonMessage[0]["parameters"].ToString().Contains("usr_psw") && cols.Count > 0 && !cols.Contains("usr_psw")) { cols_items += "usr_psw,"; }
 						// remove and
 						params_items = params_items != "" ? "WHERE " + params_items.Substring(5) : "";
-						@cols_items = @cols_items.TrimEnd(',');
+						cols_items = cols_items.TrimEnd(',');
 
-						command.CommandText = $"SELECT {@cols_items} FROM {jsonMessage[0]["data"].ToString()} {joins} {params_items} {limit}";
+						command.CommandText = $"SELECT {cols_items} FROM {jsonMessage[0]["data"].ToString()} {joins} {params_items} {limit}";
 
 						foreach (JObject obj in parameters)
 						{
@@ -125,17 +119,15 @@ namespace laboratorieService
 							foreach (JProperty prop in obj.Properties())
 							{
 								var propName = prop.Name;
-								string propValue = prop.Value?.ToString();
-
 								// concat params with and
 								params_items += Param(propName) + ",";
-								@cols_items += Column(propName) + ",";
+								cols_items += Column(propName) + ",";
 							}
 						}
 						params_items = params_items.TrimEnd(',');
-						@cols_items = @cols_items.TrimEnd(',');
+						cols_items = cols_items.TrimEnd(',');
 
-						command.CommandText = $"insert into {jsonMessage[0]["data"].ToString()} ({@cols_items})values({params_items});select LAST_INSERT_ID() id;";
+						command.CommandText = $"insert into {jsonMessage[0]["data"].ToString()} ({cols_items})values({params_items});select LAST_INSERT_ID() id;";
 
 						foreach (JObject obj in parameters)
 						{
@@ -168,9 +160,7 @@ namespace laboratorieService
 								foreach (JProperty prop in obj.Properties())
 								{
 									var propName = prop.Name;
-									string propValue = prop.Value?.ToString();
-
-									@cols_items += Column(propName) + ",";
+									cols_items += Column(propName) + ",";
 								}
 							}
 						}
@@ -190,9 +180,9 @@ namespace laboratorieService
 							params_items += (params_items == "" ? "" : ",") + "(" + string.Join(",", row_items) + ")";
 						}
 
-						@cols_items = @cols_items.TrimEnd(',');
+						cols_items = cols_items.TrimEnd(',');
 
-						command.CommandText = $"insert into {jsonMessage[0]["data"].ToString()} ({@cols_items})values{params_items};select LAST_INSERT_ID() id;";
+						command.CommandText = $"insert into {jsonMessage[0]["data"].ToString()} ({cols_items})values{params_items};select LAST_INSERT_ID() id;";
 
 						break;
 
@@ -201,26 +191,21 @@ namespace laboratorieService
 						JArray conditions = jsonMessage[0]["condicion"] != null
 						? JArray.Parse(jsonMessage[0]["condicion"].ToString()) : new JArray();
 
-						var paramsOrigen = conditions;
 						foreach (JObject obj in parameters)
 						{
 							foreach (JProperty prop in obj.Properties())
 							{
 								var propName = prop.Name;
-								string propValue = prop.Value?.ToString();
-
 								// concat params with and
-								@cols_items += Column(propName) + " = " + Param(propName) + ",";
+								cols_items += Column(propName) + " = " + Param(propName) + ",";
 							}
 						}
 
-						foreach (JObject obj in paramsOrigen)
+						foreach (JObject obj in conditions)
 						{
 							foreach (JProperty prop in obj.Properties())
 							{
 								var propName = prop.Name;
-								string propValue = prop.Value?.ToString();
-
 								// concat params with and
 								params_items += " and " + Column(propName) + " = " + Param(propName);
 							}
@@ -228,15 +213,15 @@ namespace laboratorieService
 
 						// remove and
 						params_items = params_items != "" ? "WHERE " + params_items.Substring(5) : "";
-						@cols_items = @cols_items.TrimEnd(',');
+						cols_items = cols_items.TrimEnd(',');
 
-						command.CommandText = $"update {jsonMessage[0]["data"].ToString()} set {@cols_items} {params_items};select * from {jsonMessage[0]["data"].ToString()} {params_items};";
+						command.CommandText = $"update {jsonMessage[0]["data"].ToString()} set {cols_items} {params_items};select * from {jsonMessage[0]["data"].ToString()} {params_items};";
 
 						foreach (JObject obj in parameters)
 						{
 							foreach (JProperty prop in obj.Properties())
 							{
-								var propName = (prop.Name);
+								var propName = prop.Name;
 								object propValue = prop.Value?.ToString();
 
 								if (propName == "usr_psw") { propValue = BCrypt.Net.BCrypt.HashPassword(propValue.ToString()); }
@@ -248,21 +233,21 @@ namespace laboratorieService
 								}
 
 								var commandParam = command.CreateParameter();
-								commandParam.ParameterName = "@" + (propName);
+								commandParam.ParameterName = "@" + propName;
 								commandParam.Value = propValue;
 								command.Parameters.Add(commandParam);
 							}
 						}
 
-						foreach (JObject obj in paramsOrigen)
+						foreach (JObject obj in conditions)
 						{
 							foreach (JProperty prop in obj.Properties())
 							{
-								var propName = (prop.Name);
+								var propName = prop.Name;
 								object propValue = prop.Value?.ToString();
 
 								var commandParam = command.CreateParameter();
-								commandParam.ParameterName = "@" + (propName);
+								commandParam.ParameterName = "@" + propName;
 								commandParam.Value = propValue;
 								command.Parameters.Add(commandParam);
 							}
@@ -455,10 +440,10 @@ namespace laboratorieService
 
 		void GetImagesBty(DataTable dt, string coldt, string pathImg, string txReplace, string txNew)
 		{
-			string PROJECT = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
-			string ACTUAL_LOCATION = System.Reflection.Assembly.GetExecutingAssembly().Location.Replace(PROJECT + ".dll", pathImg); // imagePath
-			byte[] imageBytes = File.ReadAllBytes(ACTUAL_LOCATION); // imagePath
-			string base64String = Convert.ToBase64String(imageBytes); // imagePath
+			string project = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
+			string imagePath = System.Reflection.Assembly.GetExecutingAssembly().Location.Replace(project + ".dll", pathImg);
+			byte[] imageBytes = File.ReadAllBytes(imagePath);
+			string base64String = Convert.ToBase64String(imageBytes);
 			dt.Rows[0][coldt] = dt.Rows[0][coldt].ToString().Replace(txReplace, txNew.Replace("{imgProfile}", base64String));
 		}
 	}
